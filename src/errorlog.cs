@@ -1,0 +1,54 @@
+using UnityEngine;
+using System.Collections;
+using SimplePhysics2D.Spatial2D;
+using TMPro;
+
+public class errorlog : MonoBehaviour {
+	private IEnumerator Spawn1()
+	{
+		// Runs forever at about 30 ticks per second of real time.
+		while (true)
+		{
+			float rectTransform = UnityEngine.Time.time;
+			yield return new WaitForSecondsRealtime(0.033333335f);
+			// Elapsed time uses scaled Time.time, so the spinner stops while timeScale is zero.
+			float deltaTime = UnityEngine.Time.time - rectTransform;
+  
+			Transform interface1 = ESS.FindFirstChildTT(Players.instance.LocalPlayer.transform, "PlayerGui/UI/load/real");
+			Transform cursor = ESS.FindFirstChildTT(Players.instance.LocalPlayer.transform, "PlayerGui/UI/cursor");
+
+			// A null value hides the indicator; a non-null value must be a bool or the cast
+			// throws.
+			object[] isLoading = new object[] { Luau.SAFEINDEX(Globals.list, "_G.loading") };
+
+			if (interface1 != null)
+			{
+				if (isLoading[0] != null && (bool)isLoading[0])
+				{
+					interface1.gameObject.SetActive(true);
+
+					// Turns 120 degrees per second clockwise, about 4 degrees per 0.033 s tick.
+					interface1.Rotate(new Vector3(0, 0, -deltaTime * 120), Space.Self);
+					// BT follows the spinner with an added tilt of at most 20 degrees either way.
+					ESS.FindFirstChildTT(interface1, "BT").rotation = interface1.rotation * Quaternion.Euler(0f, 0f, Mathf.Cos(interface1.rotation.z * 360f * 0.017453292f) * 20f);
+				}
+				else
+				{
+					interface1.gameObject.SetActive(false);
+				}
+				
+				// The cursor follows the mouse only while the loading indicator is found.
+				if (cursor != null)
+				{
+					cursor.position = new Vector3(Input.mousePosition.x, Input.mousePosition.y, 0);
+				}
+			}
+
+		}
+	}
+
+	void Start()
+	{
+		StartCoroutine(Spawn1());
+	}
+}
