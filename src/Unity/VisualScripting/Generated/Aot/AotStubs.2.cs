@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// they reference.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// meant to run for its result.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Stub for the equality operator as reached through Physics2DRaycaster. The operator is
