@@ -1,9 +1,48 @@
+using System;
+using System.Collections;
 using System.Collections.Generic;
+using UnityEngine;
 
 public static class Globals
 {
 	/// <summary>
 	/// The script globals, by name.
 	/// </summary>
-	public static Dictionary<string, object> list = new Dictionary<string, object>();
+	public static Dictionary<string, object> list = new Dictionary<string, object>() {
+		{"print", new Func<CallData, IEnumerator>(print)},
+		{"pairs", new Func<CallData, IEnumerator>(pairs)},
+		{"ipairs", new Func<CallData, IEnumerator>(ipairs)},
+	};
+
+	static Globals()
+	{
+		list["_G"] = list;
+	}
+
+	public static IEnumerator print(CallData dat)
+	{
+		Debug.Log(string.Join("\t", Array.ConvertAll(Luau.getAllArgs(ref dat), Luau.tostring)));
+		yield break;
+	}
+
+	public static IEnumerator pairs(CallData dat)
+	{
+		object table = dat.args > 0 ? Luau.getAllArgs(ref dat)[0] : null;
+		if (table is object[] list)
+			Luau.returnToProto(ref dat, new object[] { new TableIterator(list) });
+		else if (table is Dictionary<string, object> names)
+			Luau.returnToProto(ref dat, new object[] { new ArrayIterator(names) });
+		else
+			throw new Exception("invalid argument #1 to 'pairs' (table expected, got " + Luau.typeName(table) + ")");
+		yield break;
+	}
+
+	public static IEnumerator ipairs(CallData dat)
+	{
+		object table = dat.args > 0 ? Luau.getAllArgs(ref dat)[0] : null;
+		if (!(table is object[] list))
+			throw new Exception("invalid argument #1 to 'ipairs' (table expected, got " + Luau.typeName(table) + ")");
+		Luau.returnToProto(ref dat, new object[] { new TableIterator(list) });
+		yield break;
+	}
 }

@@ -29,7 +29,11 @@ public static class Misc
 		return value as GameObject;
 	}
 
+	/// <summary>
+	/// Starts the closure, with those arguments, as a new thread of its script.
+	/// </summary>
 	public static void SummonClosure(Closure closure, object[] args)
 	{
+		closure.owner.threads.Add(new SClosure { source = closure, args = args });
 	}
 }

@@ -22,6 +22,7 @@ public class Proto
 
     public object[] k;
     public object[] registers;
+    public object[] varargs;
 
     public uint callReg;
     public int expectedReturns;
