@@ -12,6 +12,10 @@ public static class Globals
 		{"print", new Func<CallData, IEnumerator>(print)},
 		{"pairs", new Func<CallData, IEnumerator>(pairs)},
 		{"ipairs", new Func<CallData, IEnumerator>(ipairs)},
+		{"Color3", typeof(Color3)},
+		{"UDim2", typeof(UDim2)},
+		{"CFrame", typeof(CoordinateFrame)},
+		{"game", typeof(Services)},
 	};
 
 	static Globals()

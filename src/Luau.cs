@@ -586,6 +586,8 @@ public static class Luau
 		throw new Exception("invalid 'for' " + what + " (number expected, got " + typeName(value) + ")");
 	}
 
+	private static readonly string[] operators = { "op_Addition", "op_Subtraction", "op_Multiply", "op_Division", "op_Modulus" };
+
 	/// <summary>
 	/// op: 0 add, 1 subtract, 2 multiply, 3 divide, 4 modulo, 5 power, 6 floor division.
 	/// </summary>
@@ -602,6 +604,15 @@ public static class Luau
 				case 4: return x - Math.Floor(x / y) * y;
 				case 5: return Math.Pow(x, y);
 				default: return Math.Floor(x / y);
+			}
+		}
+		if (op < operators.Length && a != null && b != null)
+		{
+			foreach (Type type in new[] { a.GetType(), b.GetType() })
+			{
+				MethodInfo method = type.GetMethod(operators[op], BindingFlags.Public | BindingFlags.Static, null, new[] { a.GetType(), b.GetType() }, null);
+				if (method != null)
+					return Value(method.Invoke(null, new[] { a, b }));
 			}
 		}
 		throw new Exception("attempt to perform arithmetic on a " + typeName(a is double ? b : a) + " value");
@@ -649,9 +660,56 @@ public static class Luau
 				return names.TryGetValue(tostring(key), out object found) ? found : null;
 			case object[] list:
 				return isIndex(key, out int i) && i <= list.Length ? list[i - 1] : null;
+			case null:
+				throw new Exception("attempt to index nil with '" + tostring(key) + "'");
 			default:
-				throw new Exception("attempt to index " + typeName(value) + " with '" + tostring(key) + "'");
+				return member(value, tostring(key));
 		}
+	}
+
+	private const BindingFlags Members = BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.FlattenHierarchy;
+
+	/// <summary>
+	/// A C# value's public field or property, or its IEnumerator M(CallData) method as a callable;
+	/// static members are found through an instance too, and a Type gives its static members. A
+	/// scene object gives its child of that name, or nil.
+	/// </summary>
+	private static object member(object value, string name)
+	{
+		Type type = value as Type ?? value.GetType();
+		object target = value is Type ? null : value;
+		FieldInfo field = type.GetField(name, Members);
+		if (field != null && (field.IsStatic || target != null))
+			return Value(field.GetValue(target));
+		PropertyInfo property = type.GetProperty(name, Members);
+		if (property != null && (property.GetMethod.IsStatic || target != null))
+			return Value(property.GetValue(target));
+		MethodInfo method = type.GetMethod(name, Members, null, new[] { typeof(CallData) }, null);
+		if (method != null && method.ReturnType == typeof(IEnumerator) && (method.IsStatic || target != null))
+			return method.IsStatic ? Delegate.CreateDelegate(typeof(Func<CallData, IEnumerator>), method) : Delegate.CreateDelegate(typeof(Func<CallData, IEnumerator>), target, method);
+		if (Misc.SafeGameObjectFromClass(value) is GameObject scene)
+			return Misc.TryGetType(ESS.FindFirstChildTT(scene.transform, name));
+		return null;
+	}
+
+	/// <summary>
+	/// Writes a C# value's public field or property; a number turns into the member's type.
+	/// </summary>
+	private static void setmember(object value, string name, object assigned)
+	{
+		Type type = value as Type ?? value.GetType();
+		object target = value is Type ? null : value;
+		FieldInfo field = type.GetField(name, Members);
+		PropertyInfo property = field == null ? type.GetProperty(name, Members) : null;
+		Type memberType = field?.FieldType ?? property?.PropertyType;
+		if (memberType == null)
+			throw new Exception("'" + name + "' is not a valid member of " + type.Name);
+		if (assigned is IConvertible && !memberType.IsInstanceOfType(assigned))
+			assigned = Convert.ChangeType(assigned, memberType, CultureInfo.InvariantCulture);
+		if (field != null)
+			field.SetValue(target, assigned);
+		else
+			property.SetValue(target, assigned);
 	}
 
 	/// <summary>
@@ -690,8 +748,11 @@ public static class Luau
 				table = converted;
 				setindex(ref table, key, value);
 				return;
+			case null:
+				throw new Exception("attempt to index nil with '" + tostring(key) + "'");
 			default:
-				throw new Exception("attempt to index " + typeName(table) + " with '" + tostring(key) + "'");
+				setmember(table, tostring(key), value);
+				return;
 		}
 	}
 }

@@ -36,6 +36,8 @@ public class Luauni : MonoBehaviour
 	{
 		if (main != null)
 		{
+			// The scene's singletons have all started by the first frame.
+			Globals.list["workspace"] = Workspace.instance;
 			Misc.SummonClosure(new Closure { p = main, upvals = new object[0], owner = this }, new object[0]);
 			main = null;
 		}

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 
 public static class Services
@@ -12,5 +13,18 @@ public static class Services
 		{"UserInputService", UserInputService.instance},
 		{"GuiService", GuiService.instance},
 		{"ContextActionService", ContextActionService.instance},
+		{"StarterGui", StarterGui.instance},
+		{"RunService", RunService.instance},
 	};
+
+	/// <summary>
+	/// game:GetService(name): the service of that name in List, or nil.
+	/// </summary>
+	public static IEnumerator GetService(CallData dat)
+	{
+		object[] all = Luau.getAllArgs(ref dat);
+		List.TryGetValue((string)all[1], out object service);
+		Luau.returnToProto(ref dat, new object[] { service });
+		yield break;
+	}
 }
