@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
 
-public class ImageButton : MonoBehaviour
+public class ImageButton : MonoBehaviour, IPointerDownHandler
 {
 	public static bool isObject = true;
 	/// <summary>
@@ -29,5 +29,11 @@ public class ImageButton : MonoBehaviour
 	private void Start()
 	{
 		this.gameObject.SetActive(_visible);
+	}
+
+	public void OnPointerDown(PointerEventData eventData)
+	{
+		MouseButton1Down._fire(new object[] { (double)eventData.position.x, (double)eventData.position.y });
+		InputBegan._fire(new object[0]);
 	}
 }

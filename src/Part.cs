@@ -17,4 +17,9 @@ public class Part : MonoBehaviour
 	{
 		
 	}
+
+	private void OnCollisionEnter(Collision collision)
+	{
+		Touched._fire(new object[] { Misc.TryGetType(collision.transform) });
+	}
 }

@@ -1,3 +1,5 @@
+using System.Collections;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.Events;
 
@@ -10,4 +12,13 @@ public class RemoteEvent : MonoBehaviour
 	public UnityEvent<object[]> ServerFired = new UnityEvent<object[]>();
 
 	public RBXScriptSignal OnClientEvent = new RBXScriptSignal();
+
+	/// <summary>
+	/// remote:FireServer(...): the script's arguments, without the remote itself.
+	/// </summary>
+	public IEnumerator FireServer(CallData dat)
+	{
+		ServerFired.Invoke(Luau.getAllArgs(ref dat).Skip(1).ToArray());
+		yield break;
+	}
 }

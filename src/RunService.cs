@@ -29,4 +29,9 @@ public class RunService : MonoBehaviour
             DestroyImmediate(this.gameObject);
         }
     }
+
+    private void Update()
+    {
+        RenderStepped._fire(new object[] { (double)Time.deltaTime });
+    }
 }
