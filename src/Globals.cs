@@ -46,7 +46,8 @@ public static class Globals
 		object table = dat.args > 0 ? Luau.getAllArgs(ref dat)[0] : null;
 		if (!(table is object[] list))
 			throw new Exception("invalid argument #1 to 'ipairs' (table expected, got " + Luau.typeName(table) + ")");
-		Luau.returnToProto(ref dat, new object[] { new TableIterator(list) });
+		int end = Array.IndexOf(list, null);
+		Luau.returnToProto(ref dat, new object[] { new TableIterator(end < 0 ? list : list[..end]) });
 		yield break;
 	}
 }

@@ -400,7 +400,11 @@ public static class Luau
 					bool more;
 					object[] values;
 					if (R[A] is TableIterator list)
-						(more, values) = list.Get();
+					{
+						do
+							(more, values) = list.Get();
+						while (more && values[1] == null);
+					}
 					else if (R[A] is ArrayIterator names)
 						(more, values) = names.Get();
 					else

@@ -86,6 +86,17 @@ public class ScriptTests
 	}
 
 	[Fact]
+	public void IpairsStopsAtTheFirstNil()
+	{
+		Proto caller = new Proto { registers = new object[] { null, new object[] { "x", null, "z" } } };
+		CallData dat = new CallData { initiator = caller, funcRegister = 0, args = 1, returns = 1 };
+		Globals.ipairs(dat).MoveNext();
+		TableIterator iterator = (TableIterator)caller.registers[0];
+		Assert.Equal(new object[] { 1, "x" }, iterator.Get().Item2);
+		Assert.False(iterator.Get().Item1);
+	}
+
+	[Fact]
 	public void NumbersPrintAsPercentFourteenG()
 	{
 		Assert.Equal("1e+20", Luau.tostring(1e20));
