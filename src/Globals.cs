@@ -32,12 +32,9 @@ public static class Globals
 	public static IEnumerator pairs(CallData dat)
 	{
 		object table = dat.args > 0 ? Luau.getAllArgs(ref dat)[0] : null;
-		if (table is object[] list)
-			Luau.returnToProto(ref dat, new object[] { new TableIterator(list) });
-		else if (table is Dictionary<string, object> names)
-			Luau.returnToProto(ref dat, new object[] { new ArrayIterator(names) });
-		else
+		if (Luau.typeName(table) != "table")
 			throw new Exception("invalid argument #1 to 'pairs' (table expected, got " + Luau.typeName(table) + ")");
+		Luau.returnToProto(ref dat, new object[] { Luau.iterator(table) });
 		yield break;
 	}
 

@@ -421,10 +421,7 @@ public static class Luau
 				case 61: // FORGPREP_NEXT
 				case 76: // FORGPREP
 				{
-					if (R[A] is object[] list)
-						R[A] = new TableIterator(list);
-					else if (R[A] is Dictionary<string, object> names)
-						R[A] = new ArrayIterator(names);
+					R[A] = iterator(R[A]);
 					t.jumpSteps(D);
 					break;
 				}
@@ -645,6 +642,19 @@ public static class Luau
 			default:
 				throw new Exception("attempt to get length of a " + typeName(value) + " value");
 		}
+	}
+
+	/// <summary>
+	/// What a generic for walks: a TableIterator over a list, an ArrayIterator over names; any
+	/// other value as it is.
+	/// </summary>
+	public static object iterator(object table)
+	{
+		if (table is object[] list)
+			return new TableIterator(list);
+		if (table is Dictionary<string, object> names)
+			return new ArrayIterator(names);
+		return table;
 	}
 
 	private static bool isIndex(object key, out int i)
