@@ -41,10 +41,12 @@ public static class Globals
 	public static IEnumerator ipairs(CallData dat)
 	{
 		object table = dat.args > 0 ? Luau.getAllArgs(ref dat)[0] : null;
-		if (!(table is object[] list))
+		if (Luau.typeName(table) != "table")
 			throw new Exception("invalid argument #1 to 'ipairs' (table expected, got " + Luau.typeName(table) + ")");
-		int end = Array.IndexOf(list, null);
-		Luau.returnToProto(ref dat, new object[] { new TableIterator(end < 0 ? list : list[..end]) });
+		List<object> items = new List<object>();
+		while (Luau.index(table, (double)(items.Count + 1)) is object item)
+			items.Add(item);
+		Luau.returnToProto(ref dat, new object[] { new TableIterator(items.ToArray()) });
 		yield break;
 	}
 }

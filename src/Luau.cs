@@ -9,8 +9,8 @@ using UnityEngine;
 
 /// <summary>
 /// The interpreter. Values: nil is null, booleans are bool, numbers double, strings string; a
-/// table is an object[] while it is a list, a Dictionary&lt;string, object&gt; while its keys are names;
-/// a Lua function is a Closure, a C# function an IEnumerator M(CallData).
+/// table is a Dictionary&lt;string, object&gt; keyed by tostring(key), or an object[] list that C#
+/// hands in; a Lua function is a Closure, a C# function an IEnumerator M(CallData).
 /// </summary>
 public static class Luau
 {
@@ -101,6 +101,39 @@ public static class Luau
 		thread.pL.Add(p);
 		thread.cL.Add(closure);
 		thread.cEL = thread.pL.Count - 1;
+	}
+
+	/// <summary>
+	/// Calls R(at) with the arguments after it; its results go to R(at)... The thread moves past the
+	/// instruction first: a Lua function is entered as a new layer, a C# function runs now. True
+	/// when the thread yielded.
+	/// </summary>
+	private static bool call(SClosure t, Proto p, int at, int args, int returns)
+	{
+		object f = p.registers[at];
+		t.iP[t.cEL]++;
+		if (f is Closure closure)
+		{
+			object[] values = new object[args];
+			Array.Copy(p.registers, at + 1, values, 0, args);
+			p.callReg = (uint)at;
+			p.expectedReturns = returns;
+			Enter(t, closure, values);
+			return false;
+		}
+		if (!(f is Func<CallData, IEnumerator> function))
+			throw new Exception("attempt to call a " + typeName(f) + " value");
+		CallData dat = new CallData { initiator = p, closure = t, funcRegister = (uint)at, args = args, returns = returns };
+		p.lastReturn = null;
+		IEnumerator body = function(dat);
+		while (body.MoveNext())
+		{
+		}
+		if (p.globalErrored)
+			throw new Exception("a called function failed");
+		if (p.lastReturn == null)
+			returnToProto(ref dat, new object[0]);
+		return t.yielded;
 	}
 
 	private static int top(Proto p)
@@ -207,19 +240,19 @@ public static class Luau
 					R[A] = index(R[B], R[C]);
 					break;
 				case 14: // SETTABLE
-					setindex(ref R[B], R[C], R[A]);
+					setindex(R[B], R[C], R[A]);
 					break;
 				case 15: // GETTABLEKS
 					R[A] = index(R[B], p.k[t.nextInst()]);
 					break;
 				case 16: // SETTABLEKS
-					setindex(ref R[B], p.k[t.nextInst()], R[A]);
+					setindex(R[B], p.k[t.nextInst()], R[A]);
 					break;
 				case 17: // GETTABLEN
 					R[A] = index(R[B], (double)(C + 1));
 					break;
 				case 18: // SETTABLEN
-					setindex(ref R[B], (double)(C + 1), R[A]);
+					setindex(R[B], (double)(C + 1), R[A]);
 					break;
 				case 19: // NEWCLOSURE
 				case 64: // DUPCLOSURE; the CAPTURE words that follow fill its upvalues
@@ -240,38 +273,9 @@ public static class Luau
 					break;
 				}
 				case 21: // CALL
-				{
-					object f = R[A];
-					int args = B == 0 ? top(p) - A - 1 : B - 1;
-					if (f is Closure closure)
-					{
-						object[] values = new object[args];
-						Array.Copy(R, A + 1, values, 0, args);
-						p.callReg = (uint)A;
-						p.expectedReturns = C - 1;
-						t.iP[t.cEL]++;
-						Enter(t, closure, values);
-						continue;
-					}
-					if (!(f is Func<CallData, IEnumerator> function))
-						throw new Exception("attempt to call a " + typeName(f) + " value");
-					CallData dat = new CallData { initiator = p, closure = t, funcRegister = (uint)A, args = args, returns = C - 1 };
-					p.lastReturn = null;
-					IEnumerator body = function(dat);
-					while (body.MoveNext())
-					{
-					}
-					if (p.globalErrored)
-						throw new Exception("a called function failed");
-					if (p.lastReturn == null)
-						returnToProto(ref dat, new object[0]);
-					if (t.yielded)
-					{
-						t.iP[t.cEL]++;
+					if (call(t, p, A, B == 0 ? top(p) - A - 1 : B - 1, C - 1))
 						return;
-					}
-					break;
-				}
+					continue;
 				case 22: // RETURN
 				{
 					object[] values = new object[B == 0 ? top(p) - A : B - 1];
@@ -358,11 +362,9 @@ public static class Luau
 					R[A] = length(R[B]);
 					break;
 				case 53: // NEWTABLE
-				{
-					uint size = t.nextInst();
-					R[A] = size == 0 && B != 0 ? new Dictionary<string, object>() : new object[size];
+					t.nextInst();
+					R[A] = new Dictionary<string, object>();
 					break;
-				}
 				case 54: // DUPTABLE
 					R[A] = new Dictionary<string, object>();
 					break;
@@ -370,13 +372,8 @@ public static class Luau
 				{
 					int first = (int)t.nextInst();
 					int count = C == 0 ? top(p) - B : C - 1;
-					if (R[A] is object[] list && list.Length < first - 1 + count)
-					{
-						Array.Resize(ref list, first - 1 + count);
-						R[A] = list;
-					}
 					for (int i = 0; i < count; i++)
-						setindex(ref R[A], (double)(first + i), R[B + i]);
+						setindex(R[A], (double)(first + i), R[B + i]);
 					break;
 				}
 				case 56: // FORNPREP
@@ -399,6 +396,28 @@ public static class Luau
 					int count = (int)(t.nextInst() & 255);
 					bool more;
 					object[] values;
+					if (typeName(R[A]) == "function")
+					{
+						if (!p.generatorCalled)
+						{
+							// Calls the generator as Luau does, from R(A+3), and comes back here for its results.
+							if (R.Length < A + 6)
+								Array.Resize(ref p.registers, A + 6);
+							Array.Copy(p.registers, A, p.registers, A + 3, 3);
+							p.generatorCalled = true;
+							t.iP[t.cEL] = pc - 1;
+							if (call(t, p, A + 3, 2, count))
+								return;
+							continue;
+						}
+						p.generatorCalled = false;
+						if (R[A + 3] != null)
+						{
+							R[A + 2] = R[A + 3];
+							t.jumpSteps(D - 1);
+						}
+						break;
+					}
 					if (R[A] is TableIterator list)
 					{
 						do
@@ -406,7 +425,11 @@ public static class Luau
 						while (more && values[1] == null);
 					}
 					else if (R[A] is ArrayIterator names)
+					{
 						(more, values) = names.Get();
+						if (more)
+							values[0] = key((string)values[0]);
+					}
 					else
 						throw new Exception("attempt to iterate over a " + typeName(R[A]) + " value");
 					if (more && values[0] != null)
@@ -645,7 +668,7 @@ public static class Luau
 	}
 
 	/// <summary>
-	/// What a generic for walks: a TableIterator over a list, an ArrayIterator over names; any
+	/// What a generic for walks: a TableIterator over a C# list, an ArrayIterator over a table; any
 	/// other value as it is.
 	/// </summary>
 	public static object iterator(object table)
@@ -655,6 +678,14 @@ public static class Luau
 		if (table is Dictionary<string, object> names)
 			return new ArrayIterator(names);
 		return table;
+	}
+
+	/// <summary>
+	/// A table's key as the script set it: the text of a number gives the number back.
+	/// </summary>
+	private static object key(string text)
+	{
+		return double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double d) && tostring(d) == text ? d : (object)text;
 	}
 
 	private static bool isIndex(object key, out int i)
@@ -727,10 +758,9 @@ public static class Luau
 	}
 
 	/// <summary>
-	/// table[key] = value. A list grows, and turns into a table of names when a name is set, so
-	/// the table in the given place may be replaced.
+	/// table[key] = value; a C# list takes a value at an index it holds.
 	/// </summary>
-	public static void setindex(ref object table, object key, object value)
+	public static void setindex(object table, object key, object value)
 	{
 		switch (table)
 		{
@@ -740,27 +770,8 @@ public static class Luau
 				else
 					names[tostring(key)] = value;
 				return;
-			case object[] list:
-				if (isIndex(key, out int i))
-				{
-					if (i > list.Length)
-					{
-						if (value == null)
-							return;
-						Array.Resize(ref list, i);
-						table = list;
-					}
-					list[i - 1] = value;
-					return;
-				}
-				Dictionary<string, object> converted = new Dictionary<string, object>();
-				for (int n = 0; n < list.Length; n++)
-				{
-					if (list[n] != null)
-						converted[tostring((double)(n + 1))] = list[n];
-				}
-				table = converted;
-				setindex(ref table, key, value);
+			case object[] list when isIndex(key, out int i) && i <= list.Length:
+				list[i - 1] = value;
 				return;
 			case null:
 				throw new Exception("attempt to index nil with '" + tostring(key) + "'");

@@ -26,6 +26,7 @@ public class Proto
 
     public uint callReg;
     public int expectedReturns;
+    public bool generatorCalled;
 
     public object[] lastReturn;
 

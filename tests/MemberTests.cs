@@ -48,9 +48,9 @@ public class MemberTests
 	{
 		object vector = new Vector3(1, 2, 3);
 		Assert.Equal(2.0, Luau.index(vector, "y"));
-		Luau.setindex(ref vector, "x", 5.0);
+		Luau.setindex(vector, "x", 5.0);
 		Assert.Equal(5f, ((Vector3)vector).x);
-		Assert.Throws<Exception>(() => Luau.setindex(ref vector, "w", 1.0));
+		Assert.Throws<Exception>(() => Luau.setindex(vector, "w", 1.0));
 
 		Assert.Same(Mouse.instance, Luau.index(typeof(Mouse), "instance"));
 		Assert.Null(Luau.index(Workspace.instance, "Nothing"));

@@ -16,6 +16,14 @@ public class ScriptTests
 	}
 
 	[Fact]
+	public void TablesAreSharedAndGenericForCallsIteratorFunctions()
+	{
+		(string output, string errors) = SceneFixture.Run("tables");
+		Assert.Equal(SceneFixture.Expected("tables"), output);
+		Assert.Equal("", errors);
+	}
+
+	[Fact]
 	public void CallingNilStopsTheScriptWithAnError()
 	{
 		(string output, string errors) = SceneFixture.Run("error");
