@@ -4,10 +4,9 @@ using System.Collections.Generic;
 public static class Services
 {
 	/// <summary>
-	/// Captured when the class first initialises. An instance that is still null then stays null
-	/// here.
+	/// The service singletons as they stand when List is read.
 	/// </summary>
-	public static Dictionary<string, object> List = new Dictionary<string, object>() {
+	public static Dictionary<string, object> List => new Dictionary<string, object>() {
 		{"Players", Players.instance},
 		{"ReplicatedFirst", ReplicatedFirst.instance},
 		{"UserInputService", UserInputService.instance},

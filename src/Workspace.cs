@@ -18,8 +18,8 @@ public class Workspace : MonoBehaviour
         get { return _gravity; }
         set { 
             _gravity = value;
-            // Writes the value straight into Unity's Y axis, e.g. 196.2 gives (0, 196.2, 0).
-            Physics.gravity = (UnityEngine.Vector3)new Vector3(0, (float)value, 0);
+            // Gravity pulls down Unity's Y axis, e.g. 196.2 gives (0, -196.2, 0).
+            Physics.gravity = (UnityEngine.Vector3)new Vector3(0, -(float)value, 0);
         }
     }
 

@@ -21,7 +21,19 @@ public class MemberTests
 		(string output, string errors) = SceneFixture.Run("services");
 		Assert.Equal(SceneFixture.Expected("services"), output);
 		Assert.Equal("", errors);
-		Assert.Equal(50f, Physics.gravity.y);
+		Assert.Equal(-50f, Physics.gravity.y);
+
+		Players first = Players.instance;
+		Players.instance = new GameObject("Players").AddComponent<Players>();
+		try
+		{
+			Assert.Same(Players.instance, Services.List["Players"]);
+		}
+		finally
+		{
+			UnityEngine.Object.DestroyImmediate(Players.instance.gameObject);
+			Players.instance = first;
+		}
 	}
 
 	[Fact]

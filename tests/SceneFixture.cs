@@ -6,7 +6,7 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// The example's scene, built and started once: Services.List and the globals keep the first
+/// The example's scene, built and started once: the singletons and the globals keep the first
 /// scene's objects for the whole process, as they would in the game.
 /// </summary>
 public class SceneFixture
