@@ -4,37 +4,37 @@ using SimplePhysics2D.Spatial2D;
 using TMPro;
 
 public class errorlog : MonoBehaviour {
-	private IEnumerator Spawn1()
+	private IEnumerator AnimateLoadingIndicator()
 	{
 		// Runs forever at about 30 ticks per second of real time.
 		while (true)
 		{
-			float rectTransform = UnityEngine.Time.time;
+			float startTime = UnityEngine.Time.time;
 			yield return new WaitForSecondsRealtime(0.033333335f);
 			// Elapsed time uses scaled Time.time, so the spinner stops while timeScale is zero.
-			float deltaTime = UnityEngine.Time.time - rectTransform;
+			float deltaTime = UnityEngine.Time.time - startTime;
   
-			Transform interface1 = ESS.FindFirstChildTT(Players.instance.LocalPlayer.transform, "PlayerGui/UI/load/real");
+			Transform spinner = ESS.FindFirstChildTT(Players.instance.LocalPlayer.transform, "PlayerGui/UI/load/real");
 			Transform cursor = ESS.FindFirstChildTT(Players.instance.LocalPlayer.transform, "PlayerGui/UI/cursor");
 
 			// A null value hides the indicator; a non-null value must be a bool or the cast
 			// throws.
-			object[] isLoading = new object[] { Luau.SAFEINDEX(Globals.list, "_G.loading") };
+			object isLoading = Luau.SAFEINDEX(Globals.list, "_G.loading");
 
-			if (interface1 != null)
+			if (spinner != null)
 			{
-				if (isLoading[0] != null && (bool)isLoading[0])
+				if (isLoading != null && (bool)isLoading)
 				{
-					interface1.gameObject.SetActive(true);
+					spinner.gameObject.SetActive(true);
 
 					// Turns 120 degrees per second clockwise, about 4 degrees per 0.033 s tick.
-					interface1.Rotate(new Vector3(0, 0, -deltaTime * 120), Space.Self);
+					spinner.Rotate(new Vector3(0, 0, -deltaTime * 120), Space.Self);
 					// BT follows the spinner with an added tilt of at most 20 degrees either way.
-					ESS.FindFirstChildTT(interface1, "BT").rotation = interface1.rotation * Quaternion.Euler(0f, 0f, Mathf.Cos(interface1.rotation.z * 360f * 0.017453292f) * 20f);
+					ESS.FindFirstChildTT(spinner, "BT").rotation = spinner.rotation * Quaternion.Euler(0f, 0f, Mathf.Cos(spinner.rotation.z * 360f * 0.017453292f) * 20f);
 				}
 				else
 				{
-					interface1.gameObject.SetActive(false);
+					spinner.gameObject.SetActive(false);
 				}
 				
 				// The cursor follows the mouse only while the loading indicator is found.
@@ -49,6 +49,6 @@ public class errorlog : MonoBehaviour {
 
 	void Start()
 	{
-		StartCoroutine(Spawn1());
+		StartCoroutine(AnimateLoadingIndicator());
 	}
 }
