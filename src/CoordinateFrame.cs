@@ -63,9 +63,9 @@ public class CoordinateFrame
 	}
 
 	/// <summary>
-	/// Arguments are radians, and 57.29578 turns them into degrees: 1.5708 gives 90. The second
-	/// angle gets 180 added. With no arguments or more than three, the rotation is identity. The
-	/// position is always the origin.
+	/// Arguments are radians, and Mathf.Rad2Deg turns them into degrees: 1.5708 gives 90. The
+	/// second angle gets 180 added. With no arguments or more than three, the rotation is identity.
+	/// The position is always the origin.
 	/// </summary>
 	public static IEnumerator Angles(CallData dat)
 	{
@@ -75,17 +75,17 @@ public class CoordinateFrame
 		{
 			case 1:
 			{
-				rot = Quaternion.Euler(Convert.ToSingle(all[0]) * 57.29578f, 0, 0);
+				rot = Quaternion.Euler(Convert.ToSingle(all[0]) * Mathf.Rad2Deg, 0, 0);
 				break;
 			}
 			case 2:
 			{
-				rot = Quaternion.Euler(Convert.ToSingle(all[0]) * 57.29578f, Convert.ToSingle(all[1]) * 57.29578f + 180f, 0);
+				rot = Quaternion.Euler(Convert.ToSingle(all[0]) * Mathf.Rad2Deg, Convert.ToSingle(all[1]) * Mathf.Rad2Deg + 180f, 0);
 				break;
 			}
 			case 3:
 			{
-				rot = Quaternion.Euler(Convert.ToSingle(all[0]) * 57.29578f, Convert.ToSingle(all[1]) * 57.29578f + 180f, Convert.ToSingle(all[2]) * 57.29578f);
+				rot = Quaternion.Euler(Convert.ToSingle(all[0]) * Mathf.Rad2Deg, Convert.ToSingle(all[1]) * Mathf.Rad2Deg + 180f, Convert.ToSingle(all[2]) * Mathf.Rad2Deg);
 				break;
 			}
 		}

@@ -30,7 +30,7 @@ public class errorlog : MonoBehaviour {
 					// Turns 120 degrees per second clockwise, about 4 degrees per 0.033 s tick.
 					spinner.Rotate(new Vector3(0, 0, -deltaTime * 120), Space.Self);
 					// BT follows the spinner with an added tilt of at most 20 degrees either way.
-					ESS.FindFirstChildTT(spinner, "BT").rotation = spinner.rotation * Quaternion.Euler(0f, 0f, Mathf.Cos(spinner.rotation.z * 360f * 0.017453292f) * 20f);
+					ESS.FindFirstChildTT(spinner, "BT").rotation = spinner.rotation * Quaternion.Euler(0f, 0f, Mathf.Cos(spinner.rotation.z * 360f * Mathf.Deg2Rad) * 20f);
 				}
 				else
 				{

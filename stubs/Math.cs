@@ -92,6 +92,9 @@ namespace UnityEngine
 
 	public static class Mathf
 	{
+		public const float Deg2Rad = (float)(Math.PI / 180);
+		public const float Rad2Deg = (float)(180 / Math.PI);
+
 		public static float Cos(float f)
 		{
 			return (float)Math.Cos(f);
