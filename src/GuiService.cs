@@ -16,7 +16,7 @@ public class GuiService : MonoBehaviour
     /// </summary>
     public static IEnumerator IsTenFootInterface(CallData dat)
     {
-        Luau.returnToProto(ref dat, new object[]{ (false) });
+        Luau.returnToProto(ref dat, new object[]{ false });
         yield break;
     }
 

@@ -19,7 +19,7 @@ public class Workspace : MonoBehaviour
         set { 
             _gravity = value;
             // Gravity pulls down Unity's Y axis, e.g. 196.2 gives (0, -196.2, 0).
-            Physics.gravity = (UnityEngine.Vector3)new Vector3(0, -(float)value, 0);
+            Physics.gravity = new Vector3(0, -(float)value, 0);
         }
     }
 
