@@ -201,17 +201,11 @@ public static class Luau
 					R[A] = R[B];
 					break;
 				case 7: // GETGLOBAL
-					R[A] = Globals.list.TryGetValue((string)p.k[t.nextInst()], out object global) ? global : null;
+					R[A] = index(Globals.list, p.k[t.nextInst()]);
 					break;
 				case 8: // SETGLOBAL
-				{
-					string name = (string)p.k[t.nextInst()];
-					if (R[A] == null)
-						Globals.list.Remove(name);
-					else
-						Globals.list[name] = R[A];
+					setindex(Globals.list, p.k[t.nextInst()], R[A]);
 					break;
-				}
 				case 9: // GETUPVAL
 					R[A] = cl.upvals[B] is UpvalREF get ? get.src.registers[get.register] : cl.upvals[B];
 					break;
@@ -228,7 +222,7 @@ public static class Luau
 				{
 					uint aux = t.nextInst();
 					int count = (int)(aux >> 30);
-					object value = Globals.list.TryGetValue((string)p.k[(aux >> 20) & 1023], out object root) ? root : null;
+					object value = index(Globals.list, p.k[(aux >> 20) & 1023]);
 					if (count > 1)
 						value = index(value, p.k[(aux >> 10) & 1023]);
 					if (count > 2)
