@@ -112,18 +112,16 @@ public static class Luau
 	{
 		object f = p.registers[at];
 		t.iP[t.cEL]++;
+		CallData dat = new CallData { initiator = p, closure = t, funcRegister = (uint)at, args = args, returns = returns };
 		if (f is Closure closure)
 		{
-			object[] values = new object[args];
-			Array.Copy(p.registers, at + 1, values, 0, args);
 			p.callReg = (uint)at;
 			p.expectedReturns = returns;
-			Enter(t, closure, values);
+			Enter(t, closure, getAllArgs(ref dat));
 			return false;
 		}
 		if (!(f is Func<CallData, IEnumerator> function))
 			throw new Exception("attempt to call a " + typeName(f) + " value");
-		CallData dat = new CallData { initiator = p, closure = t, funcRegister = (uint)at, args = args, returns = returns };
 		p.lastReturn = null;
 		IEnumerator body = function(dat);
 		while (body.MoveNext())
